@@ -21,6 +21,8 @@ public class DataSourceHelperTests {
         Assert.True(DataSourceHelper.IsValid(new List<int>()));
         Assert.True(DataSourceHelper.IsValid(new DataTable()));
         Assert.True(DataSourceHelper.IsValid(typeof(int)));
+        Assert.True(DataSourceHelper.IsValid(new DataTable().DefaultView));
+        Assert.False(DataSourceHelper.IsValid(new DataView()));
         Assert.False(DataSourceHelper.IsValid(42));
         Assert.False(DataSourceHelper.IsValid(new object()));
     }
